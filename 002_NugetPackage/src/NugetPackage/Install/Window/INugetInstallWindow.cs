@@ -1,0 +1,6 @@
+namespace NugetPackage.Install.Window;
+
+    public interface INugetInstallWindow
+    {
+        int ShowInstallWindow();
+    }
