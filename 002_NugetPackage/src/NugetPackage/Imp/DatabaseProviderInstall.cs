@@ -90,9 +90,7 @@ namespace NugetPackage.Imp;
                 var filename = Path.GetFileName(driverPath);
                 if (!string.IsNullOrEmpty(_packageFile))
                 {
-                    var packageDir = Path.GetDirectoryName(_packageFile);
-                    packageDir += '\\';
-                    packageDir += filename;
+                    var packageDir = Path.Combine(Path.GetDirectoryName(_packageFile), filename);
                     File.Copy(driverPath, packageDir, true);
                     return this.ExtractFile(driverPath, CancellationToken.None);
                 }
