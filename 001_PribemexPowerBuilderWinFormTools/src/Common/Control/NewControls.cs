@@ -1,0 +1,14 @@
+namespace Pribemex.PowerBuilder.WinFormTools.Common.Control
+{
+    public class NewLabel : Label
+    {
+    }
+
+    public class NewCheckBox : CheckBox
+    {
+    }
+
+    public class NewTreeView : TreeView
+    {
+    }
+}
