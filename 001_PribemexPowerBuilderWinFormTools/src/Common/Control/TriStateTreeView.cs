@@ -10,21 +10,6 @@ namespace Pribemex.PowerBuilder.WinFormTools.Common.Control
     {
         private bool _cascading;
 
-        public TriStateTreeView()
-        {
-            StateImageList = new ImageList();
-            foreach (var state in new[] { CheckState.Unchecked, CheckState.Checked, CheckState.Indeterminate })
-            {
-                var image = new Bitmap(16, 16);
-                using (var g = Graphics.FromImage(image))
-                {
-                    ControlPaint.DrawMixedCheckBox(g, 1, 1, 14, 14, state == CheckState.Unchecked ? ButtonState.Normal
-                        : state == CheckState.Checked ? ButtonState.Checked : ButtonState.Checked | ButtonState.Inactive);
-                }
-                StateImageList.Images.Add(image);
-            }
-        }
-
         protected override void OnAfterCheck(TreeViewEventArgs e)
         {
             if (!_cascading)
