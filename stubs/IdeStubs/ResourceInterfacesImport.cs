@@ -1,5 +1,5 @@
 // Stand-in for the IDE's native image resource module (ResourceInterfacesImport): serves the sample images
-// shipped beside this assembly as Images/<Category>/<Sub category>/<Name>.<bmp|ico|cur|png>.
+// shipped beside the program (application base folder) as Images/<Category>/<Sub category>/<Name>.<bmp|ico|cur|png>.
 using System.Drawing;
 using System.IO;
 using System.Runtime.InteropServices;
@@ -16,7 +16,7 @@ namespace Pribemex.PowerBuilder.WinFormTools.Common
         public static bool InitResourceModule()
         {
             if (_kinds != null) return true;
-            string root = Path.Combine(Path.GetDirectoryName(typeof(ResourceInterfacesImport).Assembly.Location), "Images");
+            string root = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Images");
             if (!Directory.Exists(root)) return false;
             _kinds = Directory.GetFiles(root, "*", SearchOption.AllDirectories).OrderBy(f => f)
                 .GroupBy(f => Path.GetExtension(f).ToLower())

@@ -1,4 +1,5 @@
 using Pribemex.PowerBuilder.WinFormTools.Common;
+using Helper = Pribemex.PowerBuilder.WinFormTools.Common.Helper;
 using System;
 using System.Windows.Forms;
 

@@ -93,6 +93,7 @@ namespace Pribemex.PowerBuilder.WinFormTools.ImageSelector
             }
             // Needs at least one category; Nodes[0] throws when ResourcesCategoryList is empty.
             tvCategory.SelectedNode = tvCategory.Nodes[0];
+            _ = tvCategory.Handle; // Mono raises AfterSelect for SelectedNode when the handle is made
 
             #region local file select
             //Select custom image initial
@@ -125,11 +126,11 @@ namespace Pribemex.PowerBuilder.WinFormTools.ImageSelector
             //Image preview initial setting
             this.picPreview.DataBindings.Add("SizeMode", viewModel, "ImageStretch");
 
-            //DataGridView stream binding
-            this.dgvResoureImage.DataBindings.Add("DataSource", viewModel, "QureyResoureImageInfo");
             // SelectedRow belongs to SingleDataGridView. The grid selection feeds
             // SelectedResoureImage, which SelectedImageOk checks.
             this.dgvResoureImage.DataBindings.Add("SelectedRow", viewModel, "SelectedResoureImage");
+            //DataGridView stream binding
+            this.dgvResoureImage.DataBindings.Add("DataSource", viewModel, "QureyResoureImageInfo");
             #endregion
         }
         #endregion
@@ -786,7 +787,7 @@ namespace Pribemex.PowerBuilder.WinFormTools.ImageSelector
             this.tlpOpenFile.ColumnCount = 2;
             this.tlpOpenFile.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 70F));
             this.tlpOpenFile.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 30F));
-            this.tlpOpenFile.Controls.Add(this.btnFile, 0, 0);
+            this.tlpOpenFile.Controls.Add(this.btnFile, 1, 0);
             this.tlpOpenFile.Controls.Add(this.txtLocalFile, 0, 0);
             this.tlpOpenFile.Dock = DockStyle.Fill;
             this.tlpOpenFile.Location = new Point(0, 24);

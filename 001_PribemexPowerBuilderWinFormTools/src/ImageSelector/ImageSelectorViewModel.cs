@@ -254,6 +254,7 @@ namespace Pribemex.PowerBuilder.WinFormTools.ImageSelector
                         {
                             foreach (var cat in ResourcesCategoryList)
                             {
+                                cat.CategoryExpanded(ri.Category);
                                 SelectedResoureImage = ri;
                             }
                         }

@@ -65,6 +65,7 @@ namespace Pribemex.PowerBuilder.WinFormTools.Common.Control
 
         protected override void OnDataBindingComplete(DataGridViewBindingCompleteEventArgs e)
         {
+            base.OnDataBindingComplete(e);
             DataBindings["SelectedRow"]!.WriteValue();
         }
     }
