@@ -1,6 +1,5 @@
 using Pribemex.PowerBuilder.WinFormTools.Common;
 using Pribemex.PowerBuilder.WinFormTools.Common.Control;
-using Pribemex.PowerBuilder.WinFormTools.DotNetGenerator.Common;
 using Pribemex.PowerBuilder.WinFormTools.DotNetGenerator.UserContorl;
 using System;
 using System.Linq;
