@@ -256,12 +256,10 @@ namespace Pribemex.PowerBuilder.WinFormTools.DotNetGenerator
                 typeModel.IsGenericType = true;
                 var genericType = type.GetGenericTypeDefinition();
                 var argumentsType = type.GetGenericArguments();
-                // This removes the arity suffix from the name. With 2 arguments, len is 2, so
-                // "Dictionary`2" becomes "Dictionary". With 10 arguments, len is 3, so "`10" is
-                // removed.
-                var len = argumentsType.Length / 10 + 2;
+                // This removes the arity suffix from the name, so "Dictionary`2" becomes
+                // "Dictionary". A nested type of a generic class, such as KeyCollection, has none.
                 var typeName = genericType.Name;
-                typeName = typeName.Substring(0, typeName.Length - len);               
+                typeName = typeName.Split('`')[0];               
                 typeModel.Name = typeName;
                 typeModel.Namespace = genericType.Namespace!;
                 typeModel.GenericArguments = new List<TypeModel>();

@@ -63,7 +63,7 @@ namespace Pribemex.PowerBuilder.WinFormTools.DotNetGenerator.UserContorl
 
             // Binding Enabled to IsPackAgeObject keeps the try-catch option editable only while
             // embedding is on. Its checked value stays bound to IsTryCatch while it is disabled.
-            cbDotNetAssemblyTry.DataBindings.Add("Enabled", viewModel, "IsPackAgeObject", false, DataSourceUpdateMode.OnPropertyChanged);
+            cbDotNetAssemblyTry.DataBindings.Add("Enabled", viewModel, "IsPackAgeObject", false, DataSourceUpdateMode.Never);
         }
 
         // translate text
