@@ -25,6 +25,8 @@ namespace MainView.View
 		#region 宏定义.
 		/// <summary> 按钮的长度 </summary>
 		public const int LARGEBUTTONWIDTH = 112;
+		/// <summary> UI language, see MainView.Lang.Language </summary>
+		public static string lang => global::MainView.Lang.Language.CurrentLanguage;
 
 		#endregion
 
