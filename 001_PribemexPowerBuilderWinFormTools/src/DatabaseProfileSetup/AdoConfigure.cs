@@ -594,6 +594,13 @@ namespace Pribemex.PowerBuilder.WinFormTools.DatabaseProfileSetup
                 }
             }
 
+            // Written as "Integrated Security=true" for Windows Authentication; the key alone
+            // overrides any Active Directory choice read above.
+            if (dicDBParam.ContainsKey("Integrated Security"))
+            {
+                m_SqlServerInfo.m_authentication = @"Windows Authentication";
+            }
+
             m_SqlServerInfo.InitViewData();
 
             if (dicDBParam.ContainsKey("Multiple Active Result Sets"))
@@ -750,13 +757,6 @@ namespace Pribemex.PowerBuilder.WinFormTools.DatabaseProfileSetup
                 {
                     m_SqlServerParam.Encrypt = SqlConnectionEncryptOption.Strict;
                 }
-            }
-
-            // Written as "Integrated Security=true" for Windows Authentication; the key alone
-            // overrides any Active Directory choice read above.
-            if (dicDBParam.ContainsKey("Integrated Security"))
-            {
-                m_SqlServerInfo.m_authentication = @"Windows Authentication";
             }
 
             // IPv4First is never written. "IPv6First" maps back directly and anything else maps to

@@ -29,7 +29,7 @@ namespace Pribemex.PowerBuilder.WinFormTools.DatabaseProfileSetup.View
             this.comboOdbcDatasource.Items.Clear();
             if (m_odbcdsns == null)
                 m_odbcdsns = new OdbcDSNReader();
-            string[] odbcdns = m_odbcdsns.GetDataSources();
+            var odbcdns = m_odbcdsns.GetDataSources();
             foreach (string s in odbcdns)
             {
                 this.comboOdbcDatasource.Items.Add(s);

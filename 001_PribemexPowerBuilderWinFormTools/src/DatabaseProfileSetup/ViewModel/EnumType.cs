@@ -34,7 +34,14 @@ namespace Pribemex.PowerBuilder.WinFormTools.DatabaseProfileSetup.ViewModel
     {
         True,
         False,
-        Strict
+        Strict,
+        Optional = False
+    }
+
+    public enum SqlAuthenticationMethod
+    {
+        ActiveDirectoryPassword,
+        ActiveDirectoryIntegrated
     }
 
     public enum PoolBlockingPeriod
