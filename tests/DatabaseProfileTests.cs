@@ -32,8 +32,12 @@ public class DatabaseProfileTests
             var dialog = mine.OfType<AdoConfigure>().FirstOrDefault();
             if (dialog == null || acted) return;
             acted = true;
-            try { act(dialog); Find<Button>(dialog, "btOK").PerformClick(); }
-            catch (Exception ex) { failed = ex; dialog.Close(); }
+            // Posted, so this tick returns and later ticks can close the driver installer act may open.
+            dialog.BeginInvoke((Action)(() =>
+            {
+                try { act(dialog); Find<Button>(dialog, "btOK").PerformClick(); }
+                catch (Exception ex) { failed = ex; dialog.Close(); }
+            }));
         };
         timer.Start();
         var ok = new DatabaseProfileSetupReal().Open(1, profile);
