@@ -117,9 +117,50 @@ public unsafe class BridgeTests
         }
         Assert.True(Module1.CreateDevProxyInterface(8) == null);
         Assert.True(Module1.CreateDevProxyInterface(-1) == null);
+    }
 
-        // With an instance registered, the server DB configuration dialog is reached by reflection.
+    /// <summary>Runs <paramref name="open"/> with a timer that calls <paramref name="close"/> once a form is up.</summary>
+    private static void WhileOpen(Action close, Action open)
+    {
+        using var timer = new System.Windows.Forms.Timer { Interval = 300 };
+        timer.Tick += (s, e) =>
+        {
+            if (Application.OpenForms.Count == 0) return;
+            timer.Stop();
+            close();
+        };
+        timer.Start();
+        open();
+    }
+
+    [Fact]
+    public void DialogsClosedThroughTheirProxiesReturnAsCancel()
+    {
+        var image = (CImageSelectorProxy*)Module1.CreateDevProxyInterface(0);
+        var selector = (IImageSelector)CRealInstanceManager.Get((IProxy*)((byte*)image + 4));
+        string current = "Save!";
+        WhileOpen(() => Module1.CloseImageSelector(image), () => selector.Open(ref current, "BIP", "Open", "*.png|*.png"));
+        Assert.Equal("Save!", current);
+
+        var dotnet = (CDotNetGeneratorProxy*)Module1.CreateDevProxyInterface(1);
+        var generator = (IDotNetGenerator)CRealInstanceManager.Get((IProxy*)((byte*)dotnet + 4));
+        string pbl = "a.pbl", sru = "a.sru";
+        WhileOpen(() => Module1.CloseDotNetGenerator(dotnet), () => generator.Open("/t/a.pbt?/t/a.pbt</t/a.pbl;>|", ref pbl, ref sru));
+        Assert.Equal(("a.pbl", "a.sru"), (pbl, sru));
+
+        var profile = (CDatabaseProfileSetupProxy*)Module1.CreateDevProxyInterface(5);
+        bool saved = true;
+        WhileOpen(() => Module1.CloseDatabaseProfileSetup(profile), () => saved = Module1.OpenDatabaseProfileSetup(profile, 1, null));
+        Assert.False(saved);
+
+        // The server DB configuration component is reached by reflection; closed without OK it answers 0.
         var psdb = (CPSDBConfigurationProxy*)Module1.CreateDevProxyInterface(2);
-        Assert.NotNull(CRealInstanceManager.Get((IProxy*)((byte*)psdb + 4)));
+        int result = -1;
+        fixed (char* language = "en", cache = "cache=1")
+        {
+            char* l = language, c = cache;
+            WhileOpen(() => Application.OpenForms[0].Close(), () => result = Module1.ShowPSDBConfigurationDialog(psdb, l, c));
+        }
+        Assert.Equal(0, result);
     }
 }
