@@ -1,7 +1,7 @@
 // Stand-in for the licence host that drives the MainView.View views. It ALWAYS REFUSES: every
 // licence action (login, activate online/offline, deactivate, renew, upgrade, refresh, switch,
 // start trial) is answered with a refusal shown through the view's own setters.
-// Usage: LicenseHost.exe <ViewClassName> [productType: 0 main product, 1 InfoMaker]
+// Usage: LicenseHost.exe <ViewClassName> [productType: 0 the main product, 1 the second one]
 using System.Runtime.InteropServices;
 using MainView.View;
 
