@@ -25,8 +25,8 @@ namespace MainView.Lang
 
         public static string ActivateLinkText => "Activate without internet";
         public static string TextActivate => "Activate";
-        public static string TextActivateInfoPB => "You are activating PowerBuilder with an offline (standalone) license.  Before proceeding, please confirm the license administrator has assigned a valid PowerBuilder subscription to your username.";
-        public static string TextActivateInfoIM => TextActivateInfoPB.Replace("PowerBuilder", "InfoMaker");
+        public static string TextActivateInfoPB => "You are activating the product with an offline (standalone) license.  Before proceeding, please confirm the license administrator has assigned a valid subscription to your username.";
+        public static string TextActivateInfoIM => TextActivateInfoPB;
         public static string TextAutoSignIn => "Auto login at startup";
         public static string TextAutoSignOut => "Sign out on exit";
         public static string TextBrowse => "Browse...";
@@ -37,8 +37,8 @@ namespace MainView.Lang
         public static string TextClose => "Close";
         public static string TextContinueTrial => "Continue Trial";
         public static string TextCopyRequest => "Copy Client Request";
-        public static string TextDeactivateInfoPB => "You must deactivate your current license to transfer your PowerBuilder subscription to a different machine or user.";
-        public static string TextDeactivateInfoIM => TextDeactivateInfoPB.Replace("PowerBuilder", "InfoMaker");
+        public static string TextDeactivateInfoPB => "You must deactivate your current license to transfer your subscription to a different machine or user.";
+        public static string TextDeactivateInfoIM => TextDeactivateInfoPB;
         public static string TextEditRequestTip => "Client Request:";
         public static string TextEditResponseTip => "Server Response:";
         public static string TextGenerateRequest => "Generate Client Request";
@@ -47,8 +47,8 @@ namespace MainView.Lang
         public static string TextLoginOut => "Login/Signout Settings";
         public static string TextManageProfile => "Manage user profile";
         public static string TextOfflineActivateTipRTF => Rtf + @"To activate without an Internet connection:\par 1. Click Generate Client Request.\par 2. Copy the client request and, on a machine with Internet access, submit it to the license server.\par 3. Paste the server response here and click Activate.\par}";
-        public static string TextOfflineDeactivateTipRTFPB => Rtf + @"To deactivate without an Internet connection:\par 1. Choose where to save the deactivation file.\par 2. Click Deactivate.\par 3. On a machine with Internet access, submit the file to the license server to release your PowerBuilder license.\par}";
-        public static string TextOfflineDeactivateTipRTFIM => TextOfflineDeactivateTipRTFPB.Replace("PowerBuilder", "InfoMaker");
+        public static string TextOfflineDeactivateTipRTFPB => Rtf + @"To deactivate without an Internet connection:\par 1. Choose where to save the deactivation file.\par 2. Click Deactivate.\par 3. On a machine with Internet access, submit the file to the license server to release your license.\par}";
+        public static string TextOfflineDeactivateTipRTFIM => TextOfflineDeactivateTipRTFPB;
         public static string TextPasteResponse => "Paste Server Response";
         public static string TextRadioOfflineActivate => "Activate without Internet connection";
         public static string TextRadioOnlineActivate => "Activate with Internet connection";
