@@ -104,6 +104,19 @@ public class DatabaseProfileTests
         Assert.Equal("yy,mm", profile.DicParamValue["DateFormat"]);
         Assert.Equal("ODBC", profile.DicParamValue["Provider"]);
         Assert.Equal("512", profile.DicParamValue["Packet Size"]);
+        profile.ParseDBParam("Provider='SQL Server', ");
+        Assert.Equal("SQL Server", profile.DicParamValue["Provider"]);
+        profile.ParseDBParam("Provider='Oracle',TrimSpaces=");
+        Assert.Equal("", profile.DicParamValue["TrimSpaces"]);
+    }
+
+    [Theory]
+    [InlineData("SQL Server", "Enclave Attestation Url=https://h/attest;")]
+    [InlineData("Oracle", "TNS_ADMIN=/tmp/tns;")]
+    public void ProviderStringKeysReopen(string provider, string key)
+    {
+        var saved = new AdoProfile().GenerateProfileInfo("p", "ADO.Net", "", "", "True", $"Provider='{provider}',PROVIDERSTRING='{key}'");
+        Assert.Contains(key, Open(saved, f => { }, new List<string>()));
     }
 
     class UrlResources(string url, ResourceManager lang) : ResourceManager

@@ -71,7 +71,7 @@ public class DotNetGeneratorTests
                 var import = Field<Button>(view, "btImport");
                 if (++ticks == 1)
                 {
-                    // As the file picker does, then the user ticks Add and the property Name.
+                    // As the file picker does, then the user ticks Add, and Name with the Space key.
                     var viewModel = Field<DotNetGeneratorViewModel>(view, "viewModel");
                     viewModel.FileName = SampleDll;
                     viewModel.IsPackAgeObject = true;
@@ -79,13 +79,11 @@ public class DotNetGeneratorTests
                     view.Enabled = false;
                     view.Enabled = true;
                     var preview = Field<PreviewView>(view, "previewView");
-                    var type = Field<TreeView>(preview, "tvSelectToImport").Nodes[0].Nodes[0].Nodes[0];
-                    foreach (TreeNode node in type.Nodes.Cast<TreeNode>().Where(node => node.Text == "Int32 Add(Int32 a,Int32 b)" || node.Text == "String Name"))
-                    {
-                        node.Checked = true;
-                    }
-
-                    typeof(PreviewView).GetMethod("RefushPreTreeView", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(preview, null);
+                    var tree = Field<TreeView>(preview, "tvSelectToImport");
+                    var type = tree.Nodes[0].Nodes[0].Nodes[0];
+                    type.Nodes.Cast<TreeNode>().Single(node => node.Text == "Int32 Add(Int32 a,Int32 b)").Checked = true;
+                    tree.SelectedNode = type.Nodes.Cast<TreeNode>().Single(node => node.Text == "String Name");
+                    typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(tree, new object[] { new KeyEventArgs(Keys.Space) });
                 }
                 else if (import.Enabled)
                 {

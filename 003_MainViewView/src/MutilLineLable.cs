@@ -89,7 +89,13 @@ namespace MainView.View
 
         public void Clear()
         {
+            // Disposing a control also takes it off the panel; the rows start again from the top.
+            foreach (var control in tableLayoutPanel1.Controls.Cast<Control>().ToList())
+            {
+                control.Dispose();
+            }
             tableLayoutPanel1.Controls.Clear();
+            tableLayoutPanel1.RowStyles.Clear();
         }
 
         protected override void Dispose(bool disposing)

@@ -78,6 +78,8 @@ namespace MainView.View
                 this.btnLogin.Parent = this;
                 this.btnLogin.Location = _LoginBtnlocation;
                 this.btnLogin.FlatStyle = System.Windows.Forms.FlatStyle.Standard;
+                this.btnLogin.BackColor = SystemColors.Control;
+                this.btnLogin.UseVisualStyleBackColor = true;
                 this.btnLogin.ForeColor = SystemColors.ControlText;
                 // Set AcceptButton again so Enter still triggers login after the button returns to
                 // the form.

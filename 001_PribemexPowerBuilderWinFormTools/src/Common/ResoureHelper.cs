@@ -376,10 +376,8 @@ namespace Pribemex.PowerBuilder.WinFormTools.Common
             // because only the managed copy is read after this point.
             Marshal.Copy(loadPtr, bytes, 0, bytes.Length);
 
-            using MemoryStream ms = new MemoryStream(bytes);
-            // The stream is disposed when this method returns, but GDI+ may need the stream for
-            // the bitmap's lifetime; keep the stream alive or copy the image if the bitmap is used
-            // afterwards.
+            // GDI+ may read the stream for the bitmap's whole lifetime, so it is left open with it.
+            MemoryStream ms = new MemoryStream(bytes);
             return new Bitmap(ms);
         }
 

@@ -741,9 +741,9 @@ namespace Pribemex.PowerBuilder.WinFormTools.DatabaseProfileSetup
                 m_SqlServerParam.ColumnEncryptionSetting = SqlConnectionColumnEncryptionSetting.Enabled;
             }
 
-            if (dicDBParam.ContainsKey("Enclave Attestaion Url"))
+            if (dicDBParam.ContainsKey("Enclave Attestation Url"))
             {
-                m_SqlServerParam.EnclaveAttestationUrl = dicDBParam["Enclave Attestaion Url"];
+                m_SqlServerParam.EnclaveAttestationUrl = dicDBParam["Enclave Attestation Url"];
             }
 
             // False is never written. "True" maps back directly and anything else maps to Strict.
@@ -1018,9 +1018,9 @@ namespace Pribemex.PowerBuilder.WinFormTools.DatabaseProfileSetup
                 m_OracleParam.ValidateConnection = true;
             }
 
-            if (dicDBParam.ContainsKey("INS_ADMIN"))
+            if (dicDBParam.ContainsKey("TNS_ADMIN"))
             {
-                m_OracleParam.TnsAdmin = dicDBParam["INS_ADMIN"];
+                m_OracleParam.TnsAdmin = dicDBParam["TNS_ADMIN"];
             }
 
 
@@ -1362,7 +1362,7 @@ namespace Pribemex.PowerBuilder.WinFormTools.DatabaseProfileSetup
 
             if (m_OracleParam.TnsAdmin?.Length > 0)
             {
-                m_strPrividerString += "INS_ADMIN" + "=" + m_OracleParam.TnsAdmin + ";";
+                m_strPrividerString += "TNS_ADMIN" + "=" + m_OracleParam.TnsAdmin + ";";
             }
 
             if (m_OracleParam.ValidateConnection)
@@ -1579,7 +1579,7 @@ namespace Pribemex.PowerBuilder.WinFormTools.DatabaseProfileSetup
 
             if (m_SqlServerParam.EnclaveAttestationUrl?.Length > 0)
             {
-                m_strPrividerString += "Enclave Attestaion Url" + "=" + m_SqlServerParam.EnclaveAttestationUrl + ";";
+                m_strPrividerString += "Enclave Attestation Url" + "=" + m_SqlServerParam.EnclaveAttestationUrl + ";";
             }
 
             if (m_SqlServerParam.Encrypt != SqlConnectionEncryptOption.False)
@@ -1815,17 +1815,17 @@ namespace Pribemex.PowerBuilder.WinFormTools.DatabaseProfileSetup
         }
 
         /// <summary>
-        /// CreateSubKey opens or creates the key under HKEY_CURRENT_USER. Where the value is
-        /// missing, GetValue returns null and the check is skipped; an empty value is skipped too.
-        /// A value that sorts before the given version string stops the test with a warning.
+        /// OpenSubKey opens the key under HKEY_CURRENT_USER. Where the key or the value is missing
+        /// the check is skipped; an empty value or one that is no version is skipped too. A
+        /// version below 22.1.0.2401 stops the test with a warning.
         /// </summary>
         private void btTestConnect_Click(object sender, EventArgs e)
         {
-            RegistryKey AppKey = Registry.CurrentUser.CreateSubKey(@"Software\Sybase\PowerBuilder\22.0");
-            if (AppKey.GetValue("CurrentRuntimeVersion") != null)
+            using RegistryKey AppKey = Registry.CurrentUser.OpenSubKey(@"Software\Sybase\PowerBuilder\22.0");
+            if (AppKey?.GetValue("CurrentRuntimeVersion") != null)
             {
                 String runtimeVersion = AppKey.GetValue("CurrentRuntimeVersion").ToString();
-                if (runtimeVersion.Length > 0 && runtimeVersion.CompareTo("22.1.0.2401") < 0)
+                if (runtimeVersion.Length > 0 && Version.TryParse(runtimeVersion, out var version) && version < new Version(22, 1, 0, 2401))
                 {
                     MessageBox.Show(@"The current PB runtime version is too low. Please upgrade to 2022 R2 or later for successful ADO.NET database connection.",
                     "ADO.NET Profile",

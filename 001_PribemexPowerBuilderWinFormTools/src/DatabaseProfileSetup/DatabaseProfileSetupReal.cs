@@ -40,13 +40,13 @@ namespace Pribemex.PowerBuilder.WinFormTools.DatabaseProfileSetup
         public bool Open(ulong pProfileStore, string profileInfo = null)
         {
             // Check PB runtime version is too high or not.
-            RegistryKey currentUser = Registry.CurrentUser.CreateSubKey(@"Software\Sybase\PowerBuilder\22.0");
-            if (currentUser.GetValue("CurrentRuntimeVersion") != null)
+            using RegistryKey currentUser = Registry.CurrentUser.OpenSubKey(@"Software\Sybase\PowerBuilder\22.0");
+            if (currentUser?.GetValue("CurrentRuntimeVersion") != null)
             {
                 string pbRuntimeVersion = currentUser.GetValue("CurrentRuntimeVersion").ToString();
                 // An empty value skips the warning, and the warning never stops the dialog from
                 // opening.
-                if (pbRuntimeVersion.Length > 0 && pbRuntimeVersion.CompareTo("22.1.0.2401") < 0)
+                if (pbRuntimeVersion.Length > 0 && Version.TryParse(pbRuntimeVersion, out var version) && version < new Version(22, 1, 0, 2401))
                 {
                     MessageBox.Show("The current PB runtime version is too low. Please upgrade to 2022 R2 or later for successful ADO.NET database connection.", "ADO.NET Profile", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
                 }

@@ -61,6 +61,11 @@ namespace Pribemex.PowerBuilder.WinFormTools.DotNetGenerator
             }
             catch (Exception)
                {
+                    // GetAssemblyModel unloads only after a return, so a failed parse unloads here.
+                    if (_IsCollectible)
+                    {
+                        UnLoad();
+                    }
                     throw;
                }
              // Reached only when LoadFile returns false.
@@ -106,9 +111,8 @@ namespace Pribemex.PowerBuilder.WinFormTools.DotNetGenerator
             {
                return _assemblyLoadContext!.LoadFromAssemblyPath(assemblyPath);
             }
-            // When the resolver finds no path, the main assembly is returned for the requested
-            // name.
-            return _Assembly;
+            // When the resolver finds no path, null lets the runtime's own lookup go on.
+            return null;
         }
 
         /// <summary>

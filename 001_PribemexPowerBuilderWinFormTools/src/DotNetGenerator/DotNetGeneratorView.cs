@@ -231,7 +231,7 @@ namespace Pribemex.PowerBuilder.WinFormTools.DotNetGenerator
             // ShowDialog keeps pumping messages, so the timer would keep ticking behind the modal
             // dialog. It is paused here and restarted once the dialog closes.
             timerImport.Stop();
-            var assemblyError = new DotNetErrorContextView(viewModel.AssemblyErrorTreeView);
+            using var assemblyError = new DotNetErrorContextView(viewModel.AssemblyErrorTreeView);
             assemblyError.ShowDialog(this);
             timerImport.Start();
         }

@@ -55,10 +55,10 @@ namespace Pribemex.PowerBuilder.WinFormTools.ImageSelector
                 return;
             }
 
-            // Matches by prefix, so with names A and AB, a path starting with AB also matches A.
-            // The path segments are separated by '|', for example "Root|Icons" expands Root, then
-            // passes "Icons" down to the children.
-            if (strCategory.IndexOf(CategoryName) == 0)
+            // Matches whole segments, so with names A and AB, a path starting with AB matches AB
+            // only. The path segments are separated by '|', for example "Root|Icons" expands Root,
+            // then passes "Icons" down to the children.
+            if ((strCategory + "|").IndexOf(CategoryName + "|") == 0)
             {
                 IsExpanded = true;
                 strCategory = strCategory.Substring(CategoryName.Length).TrimStart('|');
@@ -593,10 +593,10 @@ namespace Pribemex.PowerBuilder.WinFormTools.ImageSelector
         {
             if (ResoureImageInfo != null)
             {
-                // Prefix match on the full path, so a category's list also holds the images of all
-                // its subcategories, sorted by name.
+                // Prefix match on the full path, by whole segments, so a category's list also holds
+                // the images of all its subcategories, sorted by name.
                 ResoureImageCategoryInfo = ResoureImageInfo
-                    .Where(item => (item.Category == null) ? false : item.Category.IndexOf(SelectedResourcesCategory.CategoryFull) == 0)
+                    .Where(item => (item.Category == null) ? false : (item.Category + "|").IndexOf(SelectedResourcesCategory.CategoryFull + "|") == 0)
                     .OrderBy(by => by.Name)
                     .ToList();
             }

@@ -69,7 +69,7 @@ namespace Pribemex.PowerBuilder.WinFormTools.DatabaseProfileSetup.View
         #region (4) Event handlers
         private void btOracleWL_Click(object sender, EventArgs e)
         {
-            FolderBrowserDialog fbd = new FolderBrowserDialog( );
+            using FolderBrowserDialog fbd = new FolderBrowserDialog( );
             // On cancel the wallet path is left unchanged.
             if( fbd.ShowDialog() == DialogResult.OK )
             {

@@ -127,12 +127,14 @@ namespace Pribemex.PowerBuilder.WinFormTools.DatabaseProfileSetup.ViewModel
 					bool In_Quote = false;
 					len = 0;
 					// Skips leading spaces and commas before each key.
-					while ((paramStr[len] == ' ') || (paramStr[len] == ','))
+					while ((len < paramStr.Length) && ((paramStr[len] == ' ') || (paramStr[len] == ',')))
 					{
 						SkipLen++;
 						len++;
 					}
 					paramStr = paramStr.Substring(len);
+					if (paramStr.Length == 0)
+						break;
 
 					len = 0;
 					i = 0;
@@ -167,7 +169,7 @@ namespace Pribemex.PowerBuilder.WinFormTools.DatabaseProfileSetup.ViewModel
 
 					len = 0;
 					// Skips the '=' and spaces, and opens the quote if the value starts with one.
-					while ((paramStr[len] == '=') || ((paramStr[len] == ' ') && (In_Quote == false)) || ((paramStr[len] == '\'') && (In_Quote == false)))
+					while ((len < paramStr.Length) && ((paramStr[len] == '=') || ((paramStr[len] == ' ') && (In_Quote == false)) || ((paramStr[len] == '\'') && (In_Quote == false))))
 					{
 						if (paramStr[len] == '\'')
 						{

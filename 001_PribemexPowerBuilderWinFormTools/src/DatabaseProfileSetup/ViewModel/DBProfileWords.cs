@@ -91,7 +91,7 @@ namespace Pribemex.PowerBuilder.WinFormTools.DatabaseProfileSetup.ViewModel
         //AlwaysEncrypted  Attestation  Protocol  Column Encryption Setting
         public const string attestationprotocol = "Attestation Protocol";
         public const string columnencryptionsetting = "Column EnCryption Setting";
-        public const string enclaveattestationurl = "Enclave Attestaion Url";
+        public const string enclaveattestationurl = "Enclave Attestation Url";
         //Encryption
         public const string encrypt = "Encrypt";
         public const string hostnameinsertificate = "Host Name In Certificate";

@@ -52,10 +52,11 @@ namespace Pribemex.PowerBuilder.WinFormTools.DotNetGenerator.UserContorl
             }
 
             // Only a click on the checkbox (state image) changes a check state. A click on the
-            // label just selects the node, so the preview is left alone.
+            // label just selects the node, so the preview is left alone. The refresh is posted,
+            // so it runs after the tree has toggled the check state.
             if (hitTestInfo.Location == TreeViewHitTestLocations.StateImage)
             {
-                RefushPreTreeView();
+                BeginInvoke(new MethodInvoker(RefushPreTreeView));
                 return;
             }
         }
@@ -79,13 +80,13 @@ namespace Pribemex.PowerBuilder.WinFormTools.DotNetGenerator.UserContorl
 
         private void tvSelectToImport_KeyDown(object sender, KeyEventArgs e)
         {
-            // Space toggles the selected node's checkbox, so the preview is refreshed just as for
-            // a mouse click.
+            // Space toggles the selected node's checkbox after this event, so the preview is
+            // refreshed, posted, just as for a mouse click.
             if(e.KeyCode == Keys.Space)
             {
                 if (tvSelectToImport.SelectedNode != null)
                 {
-                    RefushPreTreeView();
+                    BeginInvoke(new MethodInvoker(RefushPreTreeView));
                 }
             }
         }

@@ -122,7 +122,7 @@ namespace NugetPackage.Imp;
                     return 0;
                 if (!cancellationToken.IsCancellationRequested && File.Exists(packagePath))
                 {
-                    var zipArchive = System.IO.Compression.ZipFile.OpenRead(packagePath);
+                    using var zipArchive = System.IO.Compression.ZipFile.OpenRead(packagePath);
                     if (zipArchive != null)
                     {
                         var retDll = ExtractDllFile(zipArchive);
@@ -146,7 +146,7 @@ namespace NugetPackage.Imp;
             var dllEntry = zipArchive.GetEntry(_filePathInPackage);
             if (!File.Exists(_dllPath) && dllEntry != null)
                 dllEntry.ExtractToFile(_dllPath);
-            if (!CheckVersion(_dllPath))
+            if (!File.Exists(_dllPath) || !CheckVersion(_dllPath))
                 return -1;
             return 0;
         }
@@ -191,7 +191,9 @@ namespace NugetPackage.Imp;
             }
             catch (Exception ex)
             {
-
+                // A package cut short would be taken as downloaded by the next call.
+                if (File.Exists(_packageFile))
+                    File.Delete(_packageFile);
                 throw ex;
             }
 
