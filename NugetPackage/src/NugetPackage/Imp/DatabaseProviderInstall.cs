@@ -304,13 +304,13 @@ namespace NugetPackage.Imp;
         /// <summary>
         /// 驱动安装方法
         /// </summary>
-        public Task<bool> InstallDBDrive(string strDownLoadUrl, CancellationToken cancellationToken)
+        public Task<bool> InstallDBDrive(string strDriverPath, CancellationToken cancellationToken)
         {
-            if (strDownLoadUrl != null && strDownLoadUrl.Length > 0)
+            if (strDriverPath != null && strDriverPath.Length > 0)
             {
                 try
                 {
-                    var result = _devInstall.CopyUserProvider(strDownLoadUrl, string.Empty);
+                    var result = _devInstall.CopyUserProvider(strDriverPath, string.Empty);
                     if (-1 == result)
                         throw new Exception(Lang.DRIVER_PROVIDER_VERSION_ERROR);
                     var strDllPath = _devInstall.CheckProviderLoaction();
@@ -377,13 +377,13 @@ namespace NugetPackage.Imp;
         /// <summary>
         /// 驱动安装方法
         /// </summary>
-        public Task<bool> InstallDBDrive(string strDownLoadUrl, CancellationToken cancellationToken)
+        public Task<bool> InstallDBDrive(string strDriverPath, CancellationToken cancellationToken)
         {
-            if (strDownLoadUrl != null && strDownLoadUrl.Length > 0)
+            if (strDriverPath != null && strDriverPath.Length > 0)
             {
                 try
                 {
-                    var result = _devInstall.CopyUserProvider(strDownLoadUrl, string.Empty);
+                    var result = _devInstall.CopyUserProvider(strDriverPath, string.Empty);
                     if (-1 == result)
                         throw new Exception(Lang.DRIVER_PROVIDER_VERSION_ERROR);
                     var strDllPath = _devInstall.CheckProviderLoaction();
@@ -479,13 +479,13 @@ namespace NugetPackage.Imp;
         /// <summary>
         /// 驱动安装方法
         /// </summary>
-        public Task<bool> InstallDBDrive(string strDownLoadUrl, CancellationToken cancellationToken)
+        public Task<bool> InstallDBDrive(string strDriverPath, CancellationToken cancellationToken)
         {
-            if (strDownLoadUrl != null && strDownLoadUrl.Length > 0)
+            if (strDriverPath != null && strDriverPath.Length > 0)
             {
                 try
                 {
-                    var result = _devInstall.CopyUserProvider(strDownLoadUrl, string.Empty);
+                    var result = _devInstall.CopyUserProvider(strDriverPath, string.Empty);
                     if (-1 == result)
                         throw new Exception(Lang.DRIVER_PROVIDER_VERSION_ERROR);
                     var strDllPath = _devInstall.CheckProviderLoaction();
@@ -521,5 +521,5 @@ public interface INugetPackage
     /// <summary>
     /// 驱动下载
     /// </summary>
-    Task<bool> InstallDBDrive(string strDownLoadUrl, CancellationToken cancellationToken);
+    Task<bool> InstallDBDrive(string strDriverPath, CancellationToken cancellationToken);
 }
