@@ -90,8 +90,8 @@ namespace NugetPackage.Imp;
                 var filename = Path.GetFileName(driverPath);
                 if (!string.IsNullOrEmpty(_packageFile))
                 {
-                    var packageDir = Path.Combine(Path.GetDirectoryName(_packageFile), filename);
-                    File.Copy(driverPath, packageDir, true);
+                    var packageCopy = Path.Combine(Path.GetDirectoryName(_packageFile), filename);
+                    File.Copy(driverPath, packageCopy, true);
                     return this.ExtractFile(driverPath, CancellationToken.None);
                 }
             }
