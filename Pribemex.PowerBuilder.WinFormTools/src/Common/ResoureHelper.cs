@@ -311,8 +311,7 @@ namespace Pribemex.PowerBuilder.WinFormTools.Common
         /// <param name="intPtr"></param>
         private Bitmap? GetIconResource(IntPtr intPtr)
         {
-            IntPtr ptrName = intPtr;
-            var loadPtr = ResourceInterfacesImport.LoadIcons(ptrName);
+            var loadPtr = ResourceInterfacesImport.LoadIcons(intPtr);
 
             if (loadPtr.ToInt32() is 0) return null;
 
@@ -322,7 +321,7 @@ namespace Pribemex.PowerBuilder.WinFormTools.Common
 
             // Images flagged as system images are redrawn at 16x16 with bicubic interpolation; all
             // others are returned at the size the icon handle produced.
-            bool systemBitmaps = ResourceInterfacesImport.GetIconSystemFlag(ptrName);
+            bool systemBitmaps = ResourceInterfacesImport.GetIconSystemFlag(intPtr);
             if (systemBitmaps)
             {
                 bitmap = new Bitmap(16, 16);
@@ -365,9 +364,8 @@ namespace Pribemex.PowerBuilder.WinFormTools.Common
         /// <param name="intPtr"></param>
         private Bitmap? GetPngResource(IntPtr intPtr)
         {
-            IntPtr ptrName = intPtr;
             int byteCount = 0;
-            var loadPtr = ResourceInterfacesImport.LoadPngByte(ptrName, ref byteCount);
+            var loadPtr = ResourceInterfacesImport.LoadPngByte(intPtr, ref byteCount);
 
             if (loadPtr == IntPtr.Zero) return null;
 
