@@ -282,9 +282,9 @@ namespace Pribemex.PowerBuilder.WinFormTools.Common
         /// <summary>
         /// 获取Bitmap对象
         /// </summary>
-        private Bitmap? GetBitmapResource(IntPtr intPtr)
+        private Bitmap? GetBitmapResource(IntPtr ptrName)
         {
-            var loadPtr = ResourceInterfacesImport.LoadBitmaps(intPtr);
+            var loadPtr = ResourceInterfacesImport.LoadBitmaps(ptrName);
 
             // A zero handle means the resource could not be loaded; the caller receives null
             // instead of an exception.
@@ -308,10 +308,10 @@ namespace Pribemex.PowerBuilder.WinFormTools.Common
         /// <summary>
         /// 获取Icon图片
         /// </summary>
-        /// <param name="intPtr"></param>
-        private Bitmap? GetIconResource(IntPtr intPtr)
+        /// <param name="ptrName"></param>
+        private Bitmap? GetIconResource(IntPtr ptrName)
         {
-            var loadPtr = ResourceInterfacesImport.LoadIcons(intPtr);
+            var loadPtr = ResourceInterfacesImport.LoadIcons(ptrName);
 
             if (loadPtr.ToInt32() is 0) return null;
 
@@ -321,7 +321,7 @@ namespace Pribemex.PowerBuilder.WinFormTools.Common
 
             // Images flagged as system images are redrawn at 16x16 with bicubic interpolation; all
             // others are returned at the size the icon handle produced.
-            bool systemBitmaps = ResourceInterfacesImport.GetIconSystemFlag(intPtr);
+            bool systemBitmaps = ResourceInterfacesImport.GetIconSystemFlag(ptrName);
             if (systemBitmaps)
             {
                 bitmap = new Bitmap(16, 16);
@@ -345,10 +345,10 @@ namespace Pribemex.PowerBuilder.WinFormTools.Common
         /// <summary>
         /// 获取Cursor图片
         /// </summary>
-        /// <param name="intPtr"></param>
-        private Bitmap? GetCursorResource(IntPtr intPtr)
+        /// <param name="ptrName"></param>
+        private Bitmap? GetCursorResource(IntPtr ptrName)
         {
-            var loadPtr = ResourceInterfacesImport.LoadCursors(intPtr);
+            var loadPtr = ResourceInterfacesImport.LoadCursors(ptrName);
 
             if (loadPtr.ToInt32() is 0) return null;
 
@@ -361,11 +361,11 @@ namespace Pribemex.PowerBuilder.WinFormTools.Common
         /// <summary>
         /// 获取Png图片
         /// </summary>
-        /// <param name="intPtr"></param>
-        private Bitmap? GetPngResource(IntPtr intPtr)
+        /// <param name="ptrName"></param>
+        private Bitmap? GetPngResource(IntPtr ptrName)
         {
             int byteCount = 0;
-            var loadPtr = ResourceInterfacesImport.LoadPngByte(intPtr, ref byteCount);
+            var loadPtr = ResourceInterfacesImport.LoadPngByte(ptrName, ref byteCount);
 
             if (loadPtr == IntPtr.Zero) return null;
 
