@@ -47,13 +47,13 @@ namespace Pribemex.PowerBuilder.WinFormTools.Common
 
             // Categories are sorted before insertion so sibling nodes appear in ascending order;
             // duplicates were removed by Distinct, and null categories are skipped.
-            foreach (var strData in tmpCategorySource.OrderBy(item => item))
+            foreach (var strCategory in tmpCategorySource.OrderBy(item => item))
             {
-                if (strData == null) continue;
+                if (strCategory == null) continue;
 
                 // A category string is a '|' separated path, one tree level per segment; "A|B"
                 // creates A with child B.
-                var lstCategoryItem = strData.Split('|');
+                var lstCategoryItem = strCategory.Split('|');
 
                 var categories = categoryCollection;
 
