@@ -376,9 +376,9 @@ namespace Pribemex.PowerBuilder.WinFormTools.ImageSelector
         /// true refreshes from the local file and false from the selected resource; each branch
         /// does nothing unless its mode is active.
         /// </summary>
-        void SetImageFile(bool blStatus)
+        void SetImageFile(bool fromLocalFile)
         {
-            if (blStatus)
+            if (fromLocalFile)
             {
                 if (IsLocal)
                 {
@@ -522,15 +522,15 @@ namespace Pribemex.PowerBuilder.WinFormTools.ImageSelector
             if (ResoureImageCategoryInfo != null)
             {
                 // 列出 Size 选项的内容
-                var size = ResoureImageCategoryInfo.GroupBy(item => item.FileSize);
+                var sizeGroups = ResoureImageCategoryInfo.GroupBy(item => item.FileSize);
                 List<ImageSizeModel> imageSize = new List<ImageSizeModel>();
                 var imageSizeAll = new ImageSizeModel() { DispalyValue = "All", ItemValue = "All" };
                 imageSize.Add(imageSizeAll);
-                foreach (var sit in size)
+                foreach (var sizeGroup in sizeGroups)
                 {
-                    if (sit.Key != null)
+                    if (sizeGroup.Key != null)
                     {
-                        var ims = new ImageSizeModel() { DispalyValue = sit.Key + " pixels", ItemValue = sit.Key };
+                        var ims = new ImageSizeModel() { DispalyValue = sizeGroup.Key + " pixels", ItemValue = sizeGroup.Key };
                         imageSize.Add(ims);
                     }
                 }
