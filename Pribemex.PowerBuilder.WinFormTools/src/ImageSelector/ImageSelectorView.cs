@@ -19,7 +19,7 @@ namespace Pribemex.PowerBuilder.WinFormTools.ImageSelector
         /// Counts how many binding passes have had their selection cleared, up to 2. It is used
         /// only by dgvResoureImage_DataBindingComplete.
         /// </summary>
-        int countResoureImagelastFirst = 0;
+        int selectionClearCount = 0;
         #endregion
 
         //Construct input before path, title and filter conditions
@@ -356,10 +356,10 @@ namespace Pribemex.PowerBuilder.WinFormTools.ImageSelector
             // Only the first two binding passes clear the selection, so the grid opens with no row
             // highlighted. Rebinding after a category, size or search change leaves the grid's own
             // selection in place.
-            if (this.countResoureImagelastFirst<2)
+            if (this.selectionClearCount<2)
             {
                 this.dgvResoureImage.ClearSelection();
-                this.countResoureImagelastFirst++;
+                this.selectionClearCount++;
             }
         }
 
