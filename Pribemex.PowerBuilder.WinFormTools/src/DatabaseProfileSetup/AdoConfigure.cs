@@ -155,7 +155,7 @@ namespace Pribemex.PowerBuilder.WinFormTools.DatabaseProfileSetup
         public void InitUIJPN()
         {
             // Form
-            Text = Text = @"DB プロファイル設定 - ADO.Net DB";
+            Text = @"DB プロファイル設定 - ADO.Net DB";
             // Buttons
 
             btCancel.Text = @"キャンセル";
