@@ -40,10 +40,10 @@ namespace Pribemex.PowerBuilder.WinFormTools.DatabaseProfileSetup
         public bool Open(ulong pProfileStore, string profileInfo = null)
         {
             // Check PB runtime version is too high or not.
-            using RegistryKey currentUser = Registry.CurrentUser.OpenSubKey(@"Software\Sybase\PowerBuilder\22.0");
-            if (currentUser?.GetValue("CurrentRuntimeVersion") != null)
+            using RegistryKey pbKey = Registry.CurrentUser.OpenSubKey(@"Software\Sybase\PowerBuilder\22.0");
+            if (pbKey?.GetValue("CurrentRuntimeVersion") != null)
             {
-                string pbRuntimeVersion = currentUser.GetValue("CurrentRuntimeVersion").ToString();
+                string pbRuntimeVersion = pbKey.GetValue("CurrentRuntimeVersion").ToString();
                 // An empty value skips the warning, and the warning never stops the dialog from
                 // opening.
                 if (pbRuntimeVersion.Length > 0 && Version.TryParse(pbRuntimeVersion, out var version) && version < new Version(22, 1, 0, 2401))
