@@ -39,7 +39,7 @@ namespace Pribemex.PowerBuilder.WinFormTools.DatabaseProfileSetup
         /// <returns></returns>
         public bool Open(ulong pProfileStore, string profileInfo = null)
         {
-            // Check PB runtime version is too high or not.
+            // Check PB runtime version is too low or not.
             using RegistryKey pbKey = Registry.CurrentUser.OpenSubKey(@"Software\Sybase\PowerBuilder\22.0");
             if (pbKey?.GetValue("CurrentRuntimeVersion") != null)
             {
