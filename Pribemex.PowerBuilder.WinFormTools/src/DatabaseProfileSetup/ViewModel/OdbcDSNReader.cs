@@ -37,10 +37,10 @@ namespace Pribemex.PowerBuilder.WinFormTools.DatabaseProfileSetup.ViewModel
 
             // registry is reassigned on each call, so HandleDataSource must run before the next
             // lookup replaces it.
-            var localMachines = GetLocalMachineOdbcDataSource(ODBC_REGISTRY_KEY, ref registry);
-            HandleDataSource(dataSources, localMachines, registry);
-            var currentUsers = GetCurrentUserOdbcDataSource(ODBC_REGISTRY_KEY, ref registry);
-            HandleDataSource(dataSources, currentUsers, registry);
+            var systemDsnNames = GetLocalMachineOdbcDataSource(ODBC_REGISTRY_KEY, ref registry);
+            HandleDataSource(dataSources, systemDsnNames, registry);
+            var userDsnNames = GetCurrentUserOdbcDataSource(ODBC_REGISTRY_KEY, ref registry);
+            HandleDataSource(dataSources, userDsnNames, registry);
             return dataSources.Distinct().OrderBy(x => x).ToList();
         }
 
