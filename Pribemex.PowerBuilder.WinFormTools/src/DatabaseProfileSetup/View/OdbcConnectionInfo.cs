@@ -11,7 +11,7 @@ namespace Pribemex.PowerBuilder.WinFormTools.DatabaseProfileSetup.View
         public string m_username;
         public string m_password;
 
-        OdbcDSNReader m_odbcdsns = null;
+        OdbcDSNReader m_dsnReader = null;
         #endregion
 
         #region (2) Constructor
@@ -27,9 +27,9 @@ namespace Pribemex.PowerBuilder.WinFormTools.DatabaseProfileSetup.View
         public void ResetDataSource()
         {
             this.comboOdbcDatasource.Items.Clear();
-            if (m_odbcdsns == null)
-                m_odbcdsns = new OdbcDSNReader();
-            var odbcdns = m_odbcdsns.GetDataSources();
+            if (m_dsnReader == null)
+                m_dsnReader = new OdbcDSNReader();
+            var odbcdns = m_dsnReader.GetDataSources();
             foreach (string s in odbcdns)
             {
                 this.comboOdbcDatasource.Items.Add(s);
