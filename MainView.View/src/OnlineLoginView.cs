@@ -200,11 +200,11 @@ namespace MainView.View
             {
                 // Custom window messages from the native host. 6025 runs the login callback and
                 // 6026 runs the welcome task. Every other message goes to the base handler.
-                case 6025:
+                case ViewCommon.WM_BTNLOGIN:
                     if (this.OnClickLogin != null)
                         this.OnClickLogin();
                     break;
-                case 6026:
+                case ViewCommon.WM_WELCOME:
                     if (this.OnWelcomeTask != null)
                         this.OnWelcomeTask();
                     break;
