@@ -173,7 +173,7 @@ namespace MainView.View
             this.lnkLabTerms.TabIndex = 11;
             this.lnkLabTerms.TabStop = true;
             this.lnkLabTerms.Text = "Terms of Use";
-            this.lnkLabTerms.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabel1_LinkClicked);
+            this.lnkLabTerms.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lnkLabTerms_LinkClicked);
             // 
             // lnkLabStatement
             // 
@@ -187,7 +187,7 @@ namespace MainView.View
             this.lnkLabStatement.TabIndex = 12;
             this.lnkLabStatement.TabStop = true;
             this.lnkLabStatement.Text = "Privacy Statement";
-            this.lnkLabStatement.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabel2_LinkClicked);
+            this.lnkLabStatement.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lnkLabStatement_LinkClicked);
             // 
             // pbxPribemexLogo
             // 

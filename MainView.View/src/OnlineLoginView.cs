@@ -271,12 +271,12 @@ namespace MainView.View
                 this.OnClickActivateOfflineLicense();
         }
 
-        private void linkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        private void lnkLabTerms_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             this.OpenLinkByDefaultBrowser(ViewCommon.linkTermsofuse);
         }
 
-        private void linkLabel2_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        private void lnkLabStatement_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             this.OpenLinkByDefaultBrowser(ViewCommon.linkPrivacyStatement);
         }
