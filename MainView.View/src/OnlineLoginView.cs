@@ -92,15 +92,15 @@ namespace MainView.View
             // Clear first so a link from an earlier error never stays attached to new text.
             this.lnklabLoginError.Links.Clear();
             LinkLabel.Link link;
-            string productText;
-            if (ParseLink(errorText, out link, out productText))
+            string displayText;
+            if (ParseLink(errorText, out link, out displayText))
             {
                 if (link != null)
                     this.lnklabLoginError.Links.Add(link);
             }
             // The text is assigned whether or not ParseLink succeeds. A link is added only when
             // parsing succeeds and yields a non-null link.
-            this.lnklabLoginError.Text = productText;
+            this.lnklabLoginError.Text = displayText;
         }
 
         public void SetUserAccount(string account)
@@ -150,9 +150,9 @@ namespace MainView.View
 
         public bool GetActivateLinkEnabled() => this.lnkLabActivate.Enabled;
 
-        public void SetCopyright(string account)
+        public void SetCopyright(string copyright)
         {
-            this.labCopyright.Text = account;
+            this.labCopyright.Text = copyright;
         }
 
         public enum ControlID
