@@ -81,14 +81,14 @@ namespace MainView.View {
     public string GetPassword () {
       return sltPassword.TextBox.Text;
     }
-    public void SetOfflineRequest (string expireInfo) {
-      OfflineActivateView.mtxtRequest.textBox1.Text = expireInfo;
+    public void SetOfflineRequest (string request) {
+      OfflineActivateView.mtxtRequest.textBox1.Text = request;
     }
     public string GetOfflineRequest () {
       return OfflineActivateView.mtxtRequest.textBox1.Text;
     }
-    public void SetOfflineResponse (string expireInfo) {
-      OfflineActivateView.mtxtResponse.textBox1.Text = expireInfo;
+    public void SetOfflineResponse (string response) {
+      OfflineActivateView.mtxtResponse.textBox1.Text = response;
     }
     public string GetOfflineResponse () {
       return OfflineActivateView.mtxtResponse.textBox1.Text;

@@ -110,18 +110,18 @@ namespace MainView.View
             this.labExpireInfo.Text = expireInfo;
         }
 
-        public void SetOfflineRequest(string expireInfo)
+        public void SetOfflineRequest(string request)
         {
-            this.OfflineRenewView.mtxtRequest.textBox1.Text = (expireInfo);
+            this.OfflineRenewView.mtxtRequest.textBox1.Text = (request);
         }
 
         public string GetOfflineRequest( )
         {
             return this.OfflineRenewView.mtxtRequest.textBox1.Text;
         }
-        public void SetOfflineResponse(string expireInfo)
+        public void SetOfflineResponse(string response)
         {
-            this.OfflineRenewView.mtxtResponse.textBox1.Text = (expireInfo);
+            this.OfflineRenewView.mtxtResponse.textBox1.Text = (response);
         }
 
         public string GetOfflineResponse()

@@ -104,18 +104,18 @@ namespace MainView.View
             this.labErrorInfo.Text = errorText;
         }
 
-        public void SetOfflineRequest(string expireInfo)
+        public void SetOfflineRequest(string request)
         {
-            this.OfflineUpgradeView.mtxtRequest.textBox1.Text = (expireInfo);
+            this.OfflineUpgradeView.mtxtRequest.textBox1.Text = (request);
         }
         public string GetOfflineRequest()
         {
             return this.OfflineUpgradeView.mtxtRequest.textBox1.Text;
         }
 
-        public void SetOfflineResponse(string expireInfo)
+        public void SetOfflineResponse(string response)
         {
-            this.OfflineUpgradeView.mtxtResponse.textBox1.Text = (expireInfo);
+            this.OfflineUpgradeView.mtxtResponse.textBox1.Text = (response);
         }
 
         public string GetOfflineResponse()
