@@ -112,7 +112,7 @@ namespace MainView.View
 
         public void SetOfflineRequest(string request)
         {
-            this.OfflineRenewView.mtxtRequest.textBox1.Text = (request);
+            this.OfflineRenewView.mtxtRequest.textBox1.Text = request;
         }
 
         public string GetOfflineRequest( )
@@ -121,7 +121,7 @@ namespace MainView.View
         }
         public void SetOfflineResponse(string response)
         {
-            this.OfflineRenewView.mtxtResponse.textBox1.Text = (response);
+            this.OfflineRenewView.mtxtResponse.textBox1.Text = response;
         }
 
         public string GetOfflineResponse()

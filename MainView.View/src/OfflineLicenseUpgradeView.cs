@@ -106,7 +106,7 @@ namespace MainView.View
 
         public void SetOfflineRequest(string request)
         {
-            this.OfflineUpgradeView.mtxtRequest.textBox1.Text = (request);
+            this.OfflineUpgradeView.mtxtRequest.textBox1.Text = request;
         }
         public string GetOfflineRequest()
         {
@@ -115,7 +115,7 @@ namespace MainView.View
 
         public void SetOfflineResponse(string response)
         {
-            this.OfflineUpgradeView.mtxtResponse.textBox1.Text = (response);
+            this.OfflineUpgradeView.mtxtResponse.textBox1.Text = response;
         }
 
         public string GetOfflineResponse()
