@@ -131,8 +131,8 @@ namespace MainView.View
         /// </summary>
         private void radioOffline_CheckedChanged(object sender, EventArgs e)
         {
-            RadioButton b= sender as RadioButton;
-            if (b != null && b.Checked == true)
+            RadioButton radio = sender as RadioButton;
+            if (radio != null && radio.Checked == true)
             {
                 // Removing the other subview first keeps exactly one child in panel1. Enter and
                 // Esc are then pointed at the visible subview's buttons.
@@ -146,8 +146,8 @@ namespace MainView.View
 
         private void radioOnline_CheckedChanged(object sender, EventArgs e)
         {
-            RadioButton b = sender as RadioButton;
-            if (b != null && b.Checked == true)
+            RadioButton radio = sender as RadioButton;
+            if (radio != null && radio.Checked == true)
             {
                 this.panel1.Controls.Remove(OfflineDeactivateView);
                 this.panel1.Controls.Add(OnlineDeactivateView);
