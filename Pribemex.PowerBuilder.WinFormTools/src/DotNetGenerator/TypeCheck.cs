@@ -19,8 +19,8 @@ namespace Pribemex.PowerBuilder.WinFormTools.DotNetGenerator
             {
                 return false;
             }
-            var isError = IsClassType(typeModel, listMessage);
-            if (isError)
+            var isClassType = IsClassType(typeModel, listMessage);
+            if (isClassType)
             {
                 return false;
             }
@@ -43,8 +43,8 @@ namespace Pribemex.PowerBuilder.WinFormTools.DotNetGenerator
             {
                 return false;
             }
-            var isError = IsClassType(typeModel, listMessage);
-            if (isError)
+            var isClassType = IsClassType(typeModel, listMessage);
+            if (isClassType)
             {
              
                 return false;
