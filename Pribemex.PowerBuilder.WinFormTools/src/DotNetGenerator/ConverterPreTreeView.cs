@@ -52,10 +52,10 @@ internal class ConverterPreTreeView
           return null;
         }
 
-        TreeNodeCollection itemAssemblys = item.Nodes;
-        for (int z = 0; z < itemAssemblys.Count; z++)
+        TreeNodeCollection itemNamespaces = item.Nodes;
+        for (int iNamespace = 0; iNamespace < itemNamespaces.Count; iNamespace++)
         {
-          TreeNode itemNameSpace = itemAssemblys[z];
+          TreeNode itemNameSpace = itemNamespaces[iNamespace];
 
           if (itemNameSpace.StateImageIndex == 0)
           {
@@ -63,9 +63,9 @@ internal class ConverterPreTreeView
           }
 
           var treeNodeCollection = itemNameSpace.Nodes;
-          for (int dy = 0; dy < treeNodeCollection.Count; dy++)
+          for (int iClass = 0; iClass < treeNodeCollection.Count; iClass++)
           {
-            TreeNode itemClassView = treeNodeCollection[dy];
+            TreeNode itemClassView = treeNodeCollection[iClass];
             if (itemClassView.StateImageIndex == 0)
             {
               continue;
@@ -110,9 +110,9 @@ internal class ConverterPreTreeView
             }
 
             var nodeCollection = itemClassView.Nodes;
-            for (int dz = 0; dz < nodeCollection.Count; dz++)
+            for (int iMember = 0; iMember < nodeCollection.Count; iMember++)
             {
-              TreeNode itemMember = nodeCollection[dz];
+              TreeNode itemMember = nodeCollection[iMember];
               if (itemMember.StateImageIndex == 0)
               {
                 continue;
@@ -131,13 +131,13 @@ internal class ConverterPreTreeView
                 var collection = itemMember.Nodes;
                 for (int i = 0; i < collection.Count; i++)
                 {
-                  TreeNode item3 = collection[i];
-                  if (item3.StateImageIndex == 0)
+                  TreeNode itemAccessor = collection[i];
+                  if (itemAccessor.StateImageIndex == 0)
                   {
                     continue;
                   }
 
-                  var propertyView = GetPropertyModel(viewModel, item3);
+                  var propertyView = GetPropertyView(viewModel, itemAccessor);
                   objectView.Nodes.Add(propertyView);
                 }
               }
@@ -149,7 +149,7 @@ internal class ConverterPreTreeView
       return listViewPB;
     }
 
-    private static TreeNode GetPropertyModel(DotNetGeneratorViewModel viewModel, TreeNode itemMethod)
+    private static TreeNode GetPropertyView(DotNetGeneratorViewModel viewModel, TreeNode itemMethod)
     {
       MethodModel methodModel = (MethodModel)itemMethod.Tag;
       PBFunctionModel pbFunctionModel = methodModel.ToPBMethod();
@@ -185,9 +185,9 @@ internal class ConverterPreTreeView
       return functionView;
     }
 
-    private static TreeNode GetObjectView(DotNetGeneratorViewModel viewModel, ClassModel typeModel, string strSuffixClass)
+    private static TreeNode GetObjectView(DotNetGeneratorViewModel viewModel, ClassModel classModel, string strSuffixClass)
     {
-      PBObjectModel pbObjectModel = typeModel.ToPBObjcet(strSuffixClass);
+      PBObjectModel pbObjectModel = classModel.ToPBObjcet(strSuffixClass);
       string strName = pbObjectModel.GetDispaly(viewModel);
 
       TreeNode objectView = new()
