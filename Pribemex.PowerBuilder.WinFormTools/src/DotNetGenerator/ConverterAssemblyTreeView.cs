@@ -25,7 +25,7 @@ public class ConverterAssemblyTreeView
     {
       // The checks append to this list, but its contents are never read here. Only the pass/fail
       // result is used.
-      List<string> _arrMessageError = new();
+      List<string> listMessage = new();
       List<TreeNode> listAssemblyView = new();
       foreach (AssemblyModel item in listAssembly)
       {
@@ -37,49 +37,49 @@ public class ConverterAssemblyTreeView
           {
             // A class that fails the check is skipped with all its members, so none of its methods
             // reach the tree.
-            if (!ClassCheck.IsError(itemType, ref _arrMessageError))
+            if (!ClassCheck.IsError(itemType, ref listMessage))
             {
               TreeNode typeView = ToTypeTreeView(itemType);
               foreach (var itemMethod in itemType.MethodModels)
               {
-                if (!MethodCheck.IsError(itemMethod, ref _arrMessageError))
+                if (!MethodCheck.IsError(itemMethod, ref listMessage))
                 {
                   TreeNode methodView = ToMethodTreeView(itemMethod);
                   typeView.Nodes.Add(methodView);
                 }
               }
 
-              foreach (PropertyModel itemMethod in itemType.PropertyModels)
+              foreach (PropertyModel itemProperty in itemType.PropertyModels)
               {
-                if (!PropertyCheck.IsError(itemMethod, ref _arrMessageError))
+                if (!PropertyCheck.IsError(itemProperty, ref listMessage))
                 {
-                  TreeNode methodView = ToPropertyTreeView(itemMethod);
-                  typeView.Nodes.Add(methodView);
+                  TreeNode propertyView = ToPropertyTreeView(itemProperty);
+                  typeView.Nodes.Add(propertyView);
 
                   // Accessors become child nodes of the property node. The preview later walks
                   // these children to generate get/set functions.
-                  var getMethod = itemMethod.GetGetMethod();
-                  var setMethod = itemMethod.GetSetMethod();
+                  var getMethod = itemProperty.GetGetMethod();
+                  var setMethod = itemProperty.GetSetMethod();
                   if (getMethod != null)
                   {
-                    var methodView1 = ToMethodTreeView(getMethod);
-                    methodView.Nodes.Add(methodView1);
+                    var accessorView = ToMethodTreeView(getMethod);
+                    propertyView.Nodes.Add(accessorView);
                   }
 
                   if (setMethod != null)
                   {
-                    var methodView1 = ToMethodTreeView(setMethod);
-                    methodView.Nodes.Add(methodView1);
+                    var accessorView = ToMethodTreeView(setMethod);
+                    propertyView.Nodes.Add(accessorView);
                   }
                 }
               }
 
-              foreach (EventModel itemMethod in itemType.EventModels)
+              foreach (EventModel itemEvent in itemType.EventModels)
               {
-                if (!EventCheck.IsError(itemMethod, ref _arrMessageError))
+                if (!EventCheck.IsError(itemEvent, ref listMessage))
                 {
-                  TreeNode methodView = ToEventTreeView(itemMethod);
-                  typeView.Nodes.Add(methodView);
+                  TreeNode eventView = ToEventTreeView(itemEvent);
+                  typeView.Nodes.Add(eventView);
                 }
               }
 
@@ -117,7 +117,7 @@ public class ConverterAssemblyTreeView
       List<TreeNode> listErrorView = new();
       // One list is shared across every check in this call, and each failing node is given all of
       // its current messages as children.
-      List<string> _arrMessageError = new();
+      List<string> listMessage = new();
       foreach (AssemblyModel item in listAssemblyModel)
       {
         TreeNode errorAssemblyView = ToAssemblyTreeView(item);
@@ -129,40 +129,40 @@ public class ConverterAssemblyTreeView
             TreeNode typeView = ToTypeTreeView(itemType);
             // A failing class gets its messages and is added straight away, and its members are
             // not checked.
-            if (ClassCheck.IsError(itemType, ref _arrMessageError))
+            if (ClassCheck.IsError(itemType, ref listMessage))
             {
-              SetErrorTreeView(typeView, _arrMessageError);
+              SetErrorTreeView(typeView, listMessage);
               namespaceView.Nodes.Add(typeView);
               continue;
             }
             foreach (var itemMethod in itemType.MethodModels)
             {
               TreeNode methodView = ToMethodTreeView(itemMethod);
-              if (MethodCheck.IsError(itemMethod, ref _arrMessageError))
+              if (MethodCheck.IsError(itemMethod, ref listMessage))
               {
-                SetErrorTreeView(methodView, _arrMessageError);
+                SetErrorTreeView(methodView, listMessage);
                 typeView.Nodes.Add(methodView);
               }
             }
 
 
-            foreach (PropertyModel itemMethod in itemType.PropertyModels)
+            foreach (PropertyModel itemProperty in itemType.PropertyModels)
             {
-              TreeNode methodView = ToPropertyTreeView(itemMethod);
-              if (PropertyCheck.IsError(itemMethod, ref _arrMessageError))
+              TreeNode propertyView = ToPropertyTreeView(itemProperty);
+              if (PropertyCheck.IsError(itemProperty, ref listMessage))
               {
-                SetErrorTreeView(methodView, _arrMessageError);
-                typeView.Nodes.Add(methodView);
+                SetErrorTreeView(propertyView, listMessage);
+                typeView.Nodes.Add(propertyView);
               }
             }
 
-            foreach (EventModel itemMethod in itemType.EventModels)
+            foreach (EventModel itemEvent in itemType.EventModels)
             {
-              TreeNode methodView = ToEventTreeView(itemMethod);
-              if (EventCheck.IsError(itemMethod, ref _arrMessageError))
+              TreeNode eventView = ToEventTreeView(itemEvent);
+              if (EventCheck.IsError(itemEvent, ref listMessage))
               {
-                SetErrorTreeView(methodView, _arrMessageError);
-                typeView.Nodes.Add(methodView);
+                SetErrorTreeView(eventView, listMessage);
+                typeView.Nodes.Add(eventView);
               }
             }
 
@@ -226,12 +226,12 @@ public class ConverterAssemblyTreeView
 
     public static TreeNode ToNamespaceTreeView(string strNamespaceName)
     {
-      TreeNode assemblyView = new()
+      TreeNode namespaceView = new()
       {
         Text = strNamespaceName, ToolTipText = strNamespaceName, ImageIndex = 1, SelectedImageIndex = 1, StateImageIndex = 0
       };
-      assemblyView.Expand();
-      return assemblyView;
+      namespaceView.Expand();
+      return namespaceView;
     }
 
     /// <summary>
@@ -251,24 +251,24 @@ public class ConverterAssemblyTreeView
 
     public static TreeNode ToPropertyTreeView(PropertyModel propertyModel)
     {
-      var methodBody = DotNetDisplayExpansion.GetFullName(propertyModel.Type) + " " + propertyModel.Name;
-      TreeNode methodView = new()
+      var propertyBody = DotNetDisplayExpansion.GetFullName(propertyModel.Type) + " " + propertyModel.Name;
+      TreeNode propertyView = new()
       {
-        Tag = propertyModel, Text = methodBody, ToolTipText = methodBody, ImageIndex = 4, SelectedImageIndex = 4, StateImageIndex = 0
+        Tag = propertyModel, Text = propertyBody, ToolTipText = propertyBody, ImageIndex = 4, SelectedImageIndex = 4, StateImageIndex = 0
       };
 
-      return methodView;
+      return propertyView;
     }
 
-    private static TreeNode ToEventTreeView(EventModel propertModel)
+    private static TreeNode ToEventTreeView(EventModel eventModel)
     {
-      var methodBody = propertModel.Type + " " + propertModel.Name;
-      TreeNode methodView = new()
+      var eventBody = eventModel.Type + " " + eventModel.Name;
+      TreeNode eventView = new()
       {
-        Tag = propertModel, Text = methodBody, ToolTipText = methodBody, ImageIndex = 5, SelectedImageIndex = 5, StateImageIndex = 0
+        Tag = eventModel, Text = eventBody, ToolTipText = eventBody, ImageIndex = 5, SelectedImageIndex = 5, StateImageIndex = 0
       };
 
-      return methodView;
+      return eventView;
     }
 
     /// <summary>
