@@ -64,12 +64,12 @@ internal static class ConverterAssemlbyExtansion
       {
         Name = parameterModel.Name ?? (parameterModel.Type.Name != null ? parameterModel.Type.Name.Substring(parameterModel.Type.Name.LastIndexOf("_") + 1) : "param")
       };
-      TypeModel parameter = parameterModel.Type;
+      TypeModel typeModel = parameterModel.Type;
 
-      pBArumentModel.ArrayCount = parameter.GetArrayCount();
-      pBArumentModel.Type = ToSupportType(parameter);
-      pBArumentModel.ArrayRank = parameter.ArrayRank;
-      pBArumentModel.IsByRef = parameter.IsByRef;
+      pBArumentModel.ArrayCount = typeModel.GetArrayCount();
+      pBArumentModel.Type = ToSupportType(typeModel);
+      pBArumentModel.ArrayRank = typeModel.ArrayRank;
+      pBArumentModel.IsByRef = typeModel.IsByRef;
       pBArumentModel.Prefix = ToSupportTypePrefix(pBArumentModel.Type);
       return pBArumentModel;
     }
