@@ -265,7 +265,7 @@ namespace Pribemex.PowerBuilder.WinFormTools.DotNetGenerator
                 typeModel.GenericArguments = new List<TypeModel>();
                 foreach (var item in argumentsType)
                 {
-                    var genericArgumentsParamer = ParseType((Type)item);
+                    var genericArgumentsParamer = ParseType(item);
                     typeModel.GenericArguments.Add(genericArgumentsParamer);
                 }
                 return typeModel;
