@@ -103,8 +103,7 @@ namespace Pribemex.PowerBuilder.WinFormTools.DotNetGenerator
                 }
                 MethodModel methodModel = new MethodModel();
                 methodModel.Name = method.Name;
-                var type = method.ReturnType;
-                methodModel.ReturnType = ParseType(type);
+                methodModel.ReturnType = ParseType(method.ReturnType);
                 var parameterInfos = method.GetParameters();
                 methodModel.ParameterModels = ParseParameters(parameterInfos);
                 // Overloads are matched on their full signature, with the name compared without
@@ -131,8 +130,7 @@ namespace Pribemex.PowerBuilder.WinFormTools.DotNetGenerator
                 parameterModel.Name = item.Name!;
                 parameterModel.IsByOut = item.IsOut;
                 parameterModel.IsByIn = item.IsIn;
-                var type = item.ParameterType;
-                parameterModel.Type = ParseType(type);
+                parameterModel.Type = ParseType(item.ParameterType);
                 parameterModels.Add(parameterModel);
             }
             return parameterModels;
@@ -158,8 +156,7 @@ namespace Pribemex.PowerBuilder.WinFormTools.DotNetGenerator
                 }
                 PropertyModel propertyModel = new PropertyModel();
                 propertyModel.Name = item.Name!;
-                var type = item.PropertyType;
-                propertyModel.Type = ParseType(type);
+                propertyModel.Type = ParseType(item.PropertyType);
               
                     
                 // Non-public accessors are fetched as well, so that a property with a private
@@ -230,8 +227,7 @@ namespace Pribemex.PowerBuilder.WinFormTools.DotNetGenerator
             {
                 typeModel.IsArray = type.IsArray;
                 typeModel.ArrayRank=type.GetArrayRank();
-                var elementType =type.GetElementType()!;
-                typeModel.ElementType = ParseType(elementType);
+                typeModel.ElementType = ParseType(type.GetElementType()!);
                 return typeModel;
             }
 
@@ -265,8 +261,7 @@ namespace Pribemex.PowerBuilder.WinFormTools.DotNetGenerator
                 typeModel.GenericArguments = new List<TypeModel>();
                 foreach (var item in argumentsType)
                 {
-                    var genericArgumentsParamer = ParseType(item);
-                    typeModel.GenericArguments.Add(genericArgumentsParamer);
+                    typeModel.GenericArguments.Add(ParseType(item));
                 }
                 return typeModel;
             }
