@@ -13,12 +13,10 @@ internal static class ConverterAssemlbyExtansion
   {
     public static PBObjectModel ToPBObjcet(this ClassModel classModel, string suffix = "")
     {
-      PBObjectModel pBObjectModel = new()
+      return new()
       {
         Name = classModel.Name, Suffix = suffix, ClassFull = classModel.FullName
       };
-
-      return pBObjectModel;
     }
 
     public static PBFunctionModel ToPBMethod(this MethodModel methodModel)

@@ -11,13 +11,11 @@ namespace Pribemex.PowerBuilder.WinFormTools.DotNetGenerator
         /// </summary>
         public static string ToMethodBody(this MethodModel methodModel)
         {
-            string methodBody = string.Empty;
             string returnType = methodModel.ReturnType.GetFullName();
             string methodName = methodModel.Name;
             string parameterBody = "(";
-            foreach (var item in methodModel.ParameterModels)
+            foreach (var parameterModel in methodModel.ParameterModels)
             {
-                var parameterModel = item;
                 string argumentType = parameterModel.Type.GetFullName();
                 // Out parameters are ByRef too, so IsByOut is what tells "out" apart from "ref".
                 if (parameterModel.Type.IsByRef)
@@ -35,8 +33,7 @@ namespace Pribemex.PowerBuilder.WinFormTools.DotNetGenerator
             }
             parameterBody = parameterBody.TrimEnd(',');
             parameterBody += ")";
-            methodBody = returnType + " " + methodName + parameterBody;
-            return methodBody;
+            return returnType + " " + methodName + parameterBody;
         }
         public static string GetFullName(this TypeModel typeModel)
         {

@@ -83,10 +83,9 @@ namespace Pribemex.PowerBuilder.WinFormTools.DotNetGenerator.UserContorl
                     return;
                 }
 
-                var fileName = openFileDialog.FileName;
                 // The path is set on the view model, and the text box picks it up through its
                 // binding.
-                _viewModel.FileName = fileName;
+                _viewModel.FileName = openFileDialog.FileName;
             }
             catch (Exception ex)
             {
