@@ -121,7 +121,7 @@ internal class ConverterPreTreeView
               object treeTag = itemMember.Tag;
               // Methods are added through GetFunctionView, which numbers overloads. Property
               // accessors are added below without numbering.
-              if (treeTag is MethodModel model)
+              if (treeTag is MethodModel)
               {
                 GetFunctionView(viewModel, itemMember, objectView);
               }
