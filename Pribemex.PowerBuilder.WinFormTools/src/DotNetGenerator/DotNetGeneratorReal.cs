@@ -1,6 +1,6 @@
 using System.Collections.Generic;
-using Helper = Pribemex.PowerBuilder.WinFormTools.Common.Helper.DialogHelper;
-using W = Pribemex.PowerBuilder.WinFormTools.Common.WindowGeneric;
+using Pribemex.PowerBuilder.WinFormTools.Common;
+using Pribemex.PowerBuilder.WinFormTools.Common.Helper;
 
 namespace Pribemex.PowerBuilder.WinFormTools.DotNetGenerator;
 
@@ -16,7 +16,7 @@ public class DotNetGeneratorReal : IDotNetGenerator
 
     public void Open(string strFiles, ref string strPBL, ref string strSRU)
     {
-      W.InitialDirectory = null;
+      WindowGeneric.InitialDirectory = null;
 
       string strDefaultPBT = string.Empty;
       var strTreeNodes = ParseString(strFiles, ref strDefaultPBT);
@@ -29,7 +29,7 @@ public class DotNetGeneratorReal : IDotNetGenerator
         SRUFile = strSRU
       };
 
-      Helper.ShowDialog(_dotNetGeneratorView);
+      DialogHelper.ShowDialog(_dotNetGeneratorView);
       // The paths are read after Dispose, which relies on these properties staying readable on the
       // disposed view.
       _dotNetGeneratorView.Dispose();
