@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Pribemex.PowerBuilder.WinFormTools.Common.Helper;
-using Pribemex.PowerBuilder.WinFormTools.DotNetGenerator;
 
 namespace Pribemex.PowerBuilder.WinFormTools.DotNetGenerator;
 

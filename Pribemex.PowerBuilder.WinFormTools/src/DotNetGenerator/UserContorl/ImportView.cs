@@ -1,10 +1,7 @@
 using Pribemex.PowerBuilder.WinFormTools.Common;
-using Pribemex.PowerBuilder.WinFormTools.Common.Enums;
 using System;
 using System.Collections.Generic;
-using System.Diagnostics.CodeAnalysis;
 using System.Windows.Forms;
-using static Pribemex.PowerBuilder.WinFormTools.Common.Constants;
 
 namespace Pribemex.PowerBuilder.WinFormTools.DotNetGenerator.UserContorl
 {

@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using static Pribemex.PowerBuilder.WinFormTools.Common.Constants;
 
 namespace Pribemex.PowerBuilder.WinFormTools.DotNetGenerator.UserContorl
 {
