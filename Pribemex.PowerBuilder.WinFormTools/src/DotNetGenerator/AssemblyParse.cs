@@ -53,7 +53,7 @@ namespace Pribemex.PowerBuilder.WinFormTools.DotNetGenerator
                 ConstructorInfo[] constructors = type.GetConstructors();
                 // GetConstructors with no flags returns public instance constructors only. A class
                 // with only private constructors therefore counts as not instantiable.
-                classModel.IsNotInstance = constructors.Count() > 0 ? false : true;
+                classModel.IsNotInstance = constructors.Count() == 0;
                 if (type.IsGenericType)
                 {
                     classModel.IsGenericType = type.IsGenericType;

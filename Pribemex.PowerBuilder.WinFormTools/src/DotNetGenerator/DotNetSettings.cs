@@ -38,20 +38,20 @@ namespace Pribemex.PowerBuilder.WinFormTools.DotNetGenerator
             // Flags are stored as "1" or "0". Any other value read from the file counts as false.
             var strIsDistingObject = "1";
             IniFileHelper.GetPBIniHelper().ReadStringValue(section, "IsDistingObject", ref strIsDistingObject);
-            IsDistingObject = strIsDistingObject == "1" ? true : false;
+            IsDistingObject = strIsDistingObject == "1";
 
             var strIsArgumentPrefix = "1";
             IniFileHelper.GetPBIniHelper().ReadStringValue(section, "IsArgumentPrefix", ref strIsArgumentPrefix);
-            IsArgumentPrefix = strIsArgumentPrefix == "1" ? true : false;
+            IsArgumentPrefix = strIsArgumentPrefix == "1";
 
             var strIsPackAgeObject = "1";
             IniFileHelper.GetPBIniHelper().ReadStringValue(section, "IsPackAgeObject", ref strIsPackAgeObject);
-            IsPackAgeObject = strIsPackAgeObject == "1" ? true : false;
+            IsPackAgeObject = strIsPackAgeObject == "1";
 
             // This is the only flag that defaults to off.
             var strIsTryCatch = "0";
             IniFileHelper.GetPBIniHelper().ReadStringValue(section, "IsTryCatch", ref strIsTryCatch);
-            IsTryCatch = strIsTryCatch == "1" ? true : false;
+            IsTryCatch = strIsTryCatch == "1";
         }
 
         /// <summary>
