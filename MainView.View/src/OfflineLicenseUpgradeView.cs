@@ -1,5 +1,4 @@
 using MainView.Lang;
-using MainView.UI.Control;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;

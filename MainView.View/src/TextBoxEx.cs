@@ -1,7 +1,3 @@
-namespace MainView.UI.Control
-{
-}
-
 namespace MainView.View
 {
     /// <summary>
