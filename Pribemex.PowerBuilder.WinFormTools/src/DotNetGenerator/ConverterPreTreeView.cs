@@ -167,18 +167,18 @@ internal class ConverterPreTreeView
         {
           if (value.HasFlag(PBElementEnum.PropertyGet))
           {
-            string method1 = pbFunctionModel.GetDispaly(viewModel);
-            functionView.Text = method1;
-            functionView.ToolTipText = method1;
+            string newText = pbFunctionModel.GetDispaly(viewModel);
+            functionView.Text = newText;
+            functionView.ToolTipText = newText;
           }
         }
         else if (propertyEnum == PropertyEnum.Set)
         {
           if (value.HasFlag(PBElementEnum.PropertySet))
           {
-            string method1 = pbFunctionModel.GetDispaly(viewModel);
-            functionView.Text = method1;
-            functionView.ToolTipText = method1;
+            string newText = pbFunctionModel.GetDispaly(viewModel);
+            functionView.Text = newText;
+            functionView.ToolTipText = newText;
           }
         }
       });
@@ -199,9 +199,9 @@ internal class ConverterPreTreeView
       {
         if (value.HasFlag(PBElementEnum.Object))
         {
-          string strName1 = pbObjectModel.GetDispaly(viewModel);
-          objectView.Text = strName1;
-          objectView.ToolTipText = strName1;
+          string strNewName = pbObjectModel.GetDispaly(viewModel);
+          objectView.Text = strNewName;
+          objectView.ToolTipText = strNewName;
         }
       });
 
@@ -245,9 +245,9 @@ internal class ConverterPreTreeView
       {
         if (value.HasFlag(PBElementEnum.Function))
         {
-          var method1 = pbFunctionModel.GetDispaly(viewModel);
-          functionView.Text = method1;
-          functionView.ToolTipText = method1;
+          var newText = pbFunctionModel.GetDispaly(viewModel);
+          functionView.Text = newText;
+          functionView.ToolTipText = newText;
         }
       });
       parent.Nodes.Add(functionView);
@@ -265,9 +265,9 @@ internal class ConverterPreTreeView
       {
         if (value.HasFlag(PBElementEnum.PBL))
         {
-          string strName1 = ToPBLDispaly(model.SelectPBLFile);
-          pblView.Text = strName1;
-          pblView.ToolTipText = strName1;
+          string strNewName = ToPBLDispaly(model.SelectPBLFile);
+          pblView.Text = strNewName;
+          pblView.ToolTipText = strNewName;
         }
       });
       return pblView;
